@@ -5,7 +5,7 @@ public class HeroStrings
     public string Description;
     public SkillStrings[] SkillsDescriptions;
 
-    public HeroStrings(string heroID, string heroName, string description, SkillStrings[] strings)
+    public HeroStrings(string heroID, string heroName, string description, params SkillStrings[] strings)
     {
         HeroID = heroID;
         HeroName = heroName;
@@ -18,7 +18,7 @@ public class SkillStatsStrings
 {
     public string SkillStatName;
     public string[] SkillStatValues;
-    public SkillStatsStrings(string skillStatName, string[] skillStatValues)
+    public SkillStatsStrings(string skillStatName, params string[] skillStatValues)
     {
         SkillStatName = skillStatName;
         SkillStatValues = skillStatValues;
@@ -31,7 +31,7 @@ public class SkillStrings
     public string SkillDescription;
     public SkillStatsStrings[] SkillStats;
 
-    public SkillStrings(string skillName, string skillDescription, SkillStatsStrings[] skillStats)
+    public SkillStrings(string skillName, string skillDescription, params SkillStatsStrings[] skillStats)
     {
         SkillName = skillName;
         SkillDescription = skillDescription;
@@ -48,7 +48,7 @@ public class ItemStrings
     public string ItemHint;
     public SkillStatsStrings[] ItemStats;
 
-    public ItemStrings(string itemName, string itemDescription, string itemHint, SkillStatsStrings[] itemStats)
+    public ItemStrings(string itemName, string itemDescription, string itemHint, params SkillStatsStrings[] itemStats)
     {
         ItemName = itemName;
         ItemDescription = new string[1] {itemDescription};
@@ -56,7 +56,7 @@ public class ItemStrings
         ItemStats = itemStats;
     }
 
-    public ItemStrings(string itemName, string[] itemDescription, string[] itemUpgradeDescription, string itemHint, SkillStatsStrings[] itemStats)
+    public ItemStrings(string itemName, string[] itemDescription, string[] itemUpgradeDescription, string itemHint, params SkillStatsStrings[] itemStats)
     {
         ItemName = itemName;
         ItemDescription = itemDescription;
@@ -73,7 +73,7 @@ public class EquipmentStrings
     public string EquipmentDescription;
     public SkillStatsStrings[] EquipmentStats;
 
-    public EquipmentStrings(string equipmentName, string equipmentDescription, SkillStatsStrings[] equipmentStats)
+    public EquipmentStrings(string equipmentName, string equipmentDescription, params SkillStatsStrings[] equipmentStats)
     {
         EquipmentName = equipmentName;
         EquipmentDescription = equipmentDescription;

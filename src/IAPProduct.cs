@@ -1,0 +1,6 @@
+/*
+ * A store product, as Constants.iapList holds it by product ID.
+ */
+public class IAPProduct
+{
+}
