@@ -16,12 +16,29 @@ public static class Program
 			Strings.HERO_STRINGS.Length, Strings.MAP_DESCRIPTIONS.Length, Strings.ITEM_DESCRIPTION.Length,
 			Strings.EQUIPMENT_DESCRIPTION.Length, Strings.HERO_STRINGS[0].HeroName);
 
+		GameObject banner = new GameObject("AchievementPopUp");
+		GameObject bannerTitle = new GameObject("AchievementTitle");
+		bannerTitle.transform.parent = banner.transform;
+		GameObject popUps = new GameObject("PopUpManager");
+		popUps.AddComponent<PopUpManager>().messageText = popUps.AddComponent<SpriteText>();
+
 		GameObject[] scene = {
 			new GameObject("DateTimeBinding"),
 			new GameObject("FacebookPlugin"),
+			new GameObject("GameCenter"),
+			banner,
+			popUps,
 		};
 		scene[0].AddComponent<DateTimeBinding>();
 		scene[1].AddComponent<FacebookPlugin>();
+
+		// The banner and its title are the scene's values of the GameCenter fields, there before
+		// it wakes.
+		scene[2].SetActive(false);
+		GameCenter gameCenter = scene[2].AddComponent<GameCenter>();
+		gameCenter.achievementPopUp = banner.transform;
+		gameCenter.achievTitle = bannerTitle.AddComponent<SpriteText>();
+		scene[2].SetActive(true);
 
 		foreach (GameObject gameObject in scene)
 			GameObject.Destroy(gameObject);
