@@ -16,30 +16,44 @@ public static class Program
 			Strings.HERO_STRINGS.Length, Strings.MAP_DESCRIPTIONS.Length, Strings.ITEM_DESCRIPTION.Length,
 			Strings.EQUIPMENT_DESCRIPTION.Length, Strings.HERO_STRINGS[0].HeroName);
 
+		GameObject dateTime = new GameObject("DateTimeBinding");
+		dateTime.AddComponent<DateTimeBinding>();
+		GameObject facebook = new GameObject("FacebookPlugin");
+		facebook.AddComponent<FacebookPlugin>();
+
+		// Fields set between SetActive(false) and SetActive(true) are the scene's values, there
+		// before the object wakes.
 		GameObject banner = new GameObject("AchievementPopUp");
 		GameObject bannerTitle = new GameObject("AchievementTitle");
 		bannerTitle.transform.parent = banner.transform;
+		GameObject gameCenter = new GameObject("GameCenter");
+		gameCenter.SetActive(false);
+		GameCenter achievements = gameCenter.AddComponent<GameCenter>();
+		achievements.achievementPopUp = banner.transform;
+		achievements.achievTitle = bannerTitle.AddComponent<SpriteText>();
+		gameCenter.SetActive(true);
+
 		GameObject popUps = new GameObject("PopUpManager");
 		popUps.AddComponent<PopUpManager>().messageText = popUps.AddComponent<SpriteText>();
 
-		GameObject[] scene = {
-			new GameObject("DateTimeBinding"),
-			new GameObject("FacebookPlugin"),
-			new GameObject("GameCenter"),
-			banner,
-			popUps,
+		GameObject chartboost = new GameObject("ChartboostPlugin");
+		chartboost.AddComponent<ChartboostPlugin>();
+
+		GameObject requestPrefab = new GameObject("PlayHavenContentRequester");
+		requestPrefab.AddComponent<PlayhavenContentRequest>();
+		GameObject playHaven = new GameObject("PlayHavenPlugin");
+		playHaven.SetActive(false);
+		PlayHavenPlugin ads = playHaven.AddComponent<PlayHavenPlugin>();
+		ads.requestPrefab = requestPrefab;
+		ads.requests = new string[] {
+			Constants.PLAYHAVEN_MORE_GAMES, Constants.PLAYHAVEN_MAIN_MENU, Constants.PLAYHAVEN_END_GAME_WIN,
+			Constants.PLAYHAVEN_END_GAME_LOSE, Constants.PLAYHAVEN_STORE_OPEN, Constants.PLAYHAVEN_QUICK_MATCH,
 		};
-		scene[0].AddComponent<DateTimeBinding>();
-		scene[1].AddComponent<FacebookPlugin>();
+		playHaven.SetActive(true);
+		foreach (string placement in ads.requests)
+			Console.WriteLine("Built " + GameObject.Find(placement + "_PlayHavenContentRequester").name);
 
-		// The banner and its title are the scene's values of the GameCenter fields, there before
-		// it wakes.
-		scene[2].SetActive(false);
-		GameCenter gameCenter = scene[2].AddComponent<GameCenter>();
-		gameCenter.achievementPopUp = banner.transform;
-		gameCenter.achievTitle = bannerTitle.AddComponent<SpriteText>();
-		scene[2].SetActive(true);
-
+		GameObject[] scene = { dateTime, facebook, gameCenter, banner, popUps, chartboost, requestPrefab, playHaven };
 		foreach (GameObject gameObject in scene)
 			GameObject.Destroy(gameObject);
 		return 0;

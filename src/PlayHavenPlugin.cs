@@ -35,7 +35,7 @@ public class PlayHavenPlugin : MonoBehaviour
 	/// Holds the placement stored by the last Request call; OnRewardGiven uses it as the Chartboost
 	/// interstitial name, and both it and OnErrorContentRequest reset it to empty along with tmpId.
 	/// </summary>
-	private string nextRequest;
+	private string nextRequest = string.Empty;
 	
 	public static string GetToken()
 	{
