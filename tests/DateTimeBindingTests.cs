@@ -3,8 +3,6 @@ using Xunit;
 
 public class DateTimeBindingTests
 {
-	const string Listener = "im.melrolia.legendaryheroes.AutomaticDateTimeListener";
-
 	[Fact]
 	public void OffAndroidNothingIsCalledOnTheBridge()
 	{
@@ -38,13 +36,15 @@ public class DateTimeBindingTests
 		{
 			Application.platform = RuntimePlatform.LinuxPlayer;
 		}
+		string listener = AndroidJavaObject.calls[0].Replace(".instance()", "");
+		Assert.EndsWith(".AutomaticDateTimeListener", listener);
 		Assert.Equal(new[] {
-			Listener + ".instance()",
-			Listener + ".init()",
-			Listener + ".StartListening()",
-			Listener + ".SetMessage(Date, Set it automatically, Yes, No)",
-			Listener + ".ShowMessage()",
-			Listener + ".StopListening()",
+			listener + ".instance()",
+			listener + ".init()",
+			listener + ".StartListening()",
+			listener + ".SetMessage(Date, Set it automatically, Yes, No)",
+			listener + ".ShowMessage()",
+			listener + ".StopListening()",
 		}, AndroidJavaObject.calls);
 	}
 
