@@ -58,6 +58,19 @@ public class GameCenterTests
 		}
 	}
 
+	[Fact]
+	public void ALaterCopyDestroysItsOwnObject()
+	{
+		using (Scene scene = new Scene())
+		{
+			GameCenter first = Wake(scene);
+			scene.Add("GameCenter 2").AddComponent<GameCenter>();
+
+			Assert.Same(first, GameCenter.instance);
+			Assert.Null(GameObject.Find("GameCenter 2"));
+		}
+	}
+
 	[Theory]
 	[InlineData("achievements")]
 	[InlineData("leaderboards")]

@@ -12,7 +12,7 @@ public sealed class Scene : IDisposable
 {
 	readonly List<GameObject> made = new List<GameObject>();
 
-	// An object that waits, inactive, until the test has set its components' fields.
+	// Made with active false, the object waits to wake until the test has set its components' fields.
 	public GameObject Add(string name, bool active = true)
 	{
 		GameObject gameObject = new GameObject(name);
