@@ -38,6 +38,14 @@ public class GameCenterTests
 		return scene.Add("GameCenter").AddComponent<GameCenter>();
 	}
 
+	static void Open(GameCenter gameCenter, string screen)
+	{
+		if (screen == "achievements")
+			gameCenter.GetAchievements();
+		else
+			gameCenter.GetLeaderBoards();
+	}
+
 	[Fact]
 	public void CheckAchievementUnlocksOnceAtTheTarget()
 	{
@@ -80,10 +88,7 @@ public class GameCenterTests
 		{
 			GameCenter gameCenter = Wake(scene);
 
-			if (screen == "achievements")
-				gameCenter.GetAchievements();
-			else
-				gameCenter.GetLeaderBoards();
+			Open(gameCenter, screen);
 
 			Assert.True(PlayGameServices.isSignedIn());
 			Assert.Null(PlayGameServices.screenShown);
@@ -101,10 +106,7 @@ public class GameCenterTests
 			ClickSound click = scene.Add("OptionsAnchor").AddComponent<ClickSound>();
 			PlayGameServices.signedIn = true;
 
-			if (screen == "achievements")
-				gameCenter.GetAchievements();
-			else
-				gameCenter.GetLeaderBoards();
+			Open(gameCenter, screen);
 
 			Assert.Equal(screen, PlayGameServices.screenShown);
 			Assert.Equal(1, click.played);
