@@ -71,13 +71,17 @@ namespace UnityEngine
 
 		public void SendMessage(string methodName, object value)
 		{
-			if (!Send(methodName, value))
-				Console.Error.WriteLine("SendMessage " + methodName + " has no receiver!");
+			SendMessage(methodName, value, SendMessageOptions.RequireReceiver);
 		}
 
 		public void SendMessage(string methodName, SendMessageOptions options)
 		{
-			if (!Send(methodName, null) && options == SendMessageOptions.RequireReceiver)
+			SendMessage(methodName, null, options);
+		}
+
+		void SendMessage(string methodName, object value, SendMessageOptions options)
+		{
+			if (!Send(methodName, value) && options == SendMessageOptions.RequireReceiver)
 				Console.Error.WriteLine("SendMessage " + methodName + " has no receiver!");
 		}
 
