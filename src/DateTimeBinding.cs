@@ -85,6 +85,9 @@ public class DateTimeBinding : MonoBehaviour {
 	
 	public void OnDestroy()
 	{
+		if (instance != this) {
+			return;
+		}
 
 		if (Application.platform != RuntimePlatform.Android) 
 		{
