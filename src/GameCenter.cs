@@ -71,13 +71,11 @@ public class GameCenter : MonoBehaviour {
 	}
 	
 	private void SendAchievement(GameCenterAchievementData achievData){
-		if(achievData._onlyOnComplete == true){
-			// For example, 3 of 5 gives 0.6 and nothing happens, while 5 of 5 gives 1 and the
-			// achievement unlocks.
-			if((achievData._curAmount / achievData._achievAmount) >= 1){
-				Prime31.PlayGameServices.unlockAchievement(achievData._achievID, true);
-				SaveCompleteAchievement(achievData._saveKey);
-			}
+		// For example, 3 of 5 gives 0.6 and nothing happens, while 5 of 5 gives 1 and the
+		// achievement unlocks.
+		if((achievData._curAmount / achievData._achievAmount) >= 1){
+			Prime31.PlayGameServices.unlockAchievement(achievData._achievID, true);
+			SaveCompleteAchievement(achievData._saveKey);
 		}
 	}
 	
