@@ -22,7 +22,7 @@ public class GameCenterAchievementData {
 		_curAmount = _curAmountParam;
 		_achievAmount = _achievAmountParam;
 		_string = _stringParam;
-		_onlyOnComplete = true;
+		_onlyOnComplete = _onlyOnCompleteParam;
 	}
 	
 	public override string ToString(){
