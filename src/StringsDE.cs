@@ -695,7 +695,7 @@ public class StringsDE : Strings
 		LOADING_ITEMS_TITLE								= "Du könntest deine Leistung mit diesen Powerups verbessern";
 		
 		//Maps
-		MAP_QUICKMATCH_NAME								= "parties rapides";
+		MAP_QUICKMATCH_NAME								= "Schnellkämpfe";
 		MAP_QUICKMATCH_DESCRIPTION						= "Schnellkämpfe bringen keine Erfahrung. Hier kannst du trainieren und Gold verdienen.";
 		MAP_TUTORIAL_NAME								= "Tutorial";
 		MAP_TUTORIAL_DESCRIPTION						= "Spiele das Tutorial, um ins Spiel einzusteigen.";
@@ -1626,8 +1626,8 @@ public class StringsDE : Strings
 		EQUIPMENT_STAFF_OF_FIRE_DESCRIPTION		= ITEM_FIRE_STAFF_DESCRIPTION;
 		EQUIPMENT_SILVER_MAIL_NAME				= ITEM_SILVER_MAIL_NAME;
 		EQUIPMENT_SILVER_MAIL_DESCRIPTION		= ITEM_SILVER_MAIL_DESCRIPTION;
-		EQUIPMENT_SPIKE_MAIL_NAME				= "Armadura de Espinhos";
-		EQUIPMENT_SPIKE_MAIL_DESCRIPTION		= "Quando sua arma não é mais suficiente, você pode vestir isso e piorar o dia dos seus inimigos";
+		EQUIPMENT_SPIKE_MAIL_NAME				= "Stachelrüstung";
+		EQUIPMENT_SPIKE_MAIL_DESCRIPTION		= "Wenn deine Waffe nicht mehr ausreicht, kannst du dies anziehen und deinen Feinden den Tag verderben";
 		EQUIPMENT_PLATE_MAIL_NAME				= ITEM_PLATE_MAIL_NAME;
 		EQUIPMENT_PLATE_MAIL_DESCRIPTION		= ITEM_PLATE_MAIL_DESCRIPTION;
 		EQUIPMENT_MINOR_HEALING_NAME			= ITEM_MINOR_HEALING_NAME;
@@ -1947,7 +1947,7 @@ public class StringsDE : Strings
 		GAMECENTER_ASK_LOGIN					= "Melde dich mit der Game-Center-App an, um Erfolge und Bestenlisten anzuschauen oder Multiplayer zu spielen.";
 		
 		//Facebook
-		FACEBOOK_MESSAGE						= "Legendary Heroes est vraiment fantastique ! Essayez-le, c'est gratuit !\n\nDisponible sur iOS et Android : http://www.game-site.example";
+		FACEBOOK_MESSAGE						= "Ich habe Spaß mit Legendary Heroes! Probiere das Spiel, es ist gratis!\n\nVerfügbar für iOS und Android: http://www.game-site.example";
 		
 		//POPUP
 		POPUP_FREE_CRYSTAL						= "Gratis-@";
