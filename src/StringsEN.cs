@@ -232,7 +232,7 @@ public class StringsEN : Strings
 		SKILL_EFFECT_REPAIR = "Repair";
 		SKILL_EFFECT_INITIAL_DAMAGE = "Initial Damage";
 		// Within LoadLanguage the teleport, fireball and altar cooldown labels appear only in the
-		// permanent item texts of ITEM_DESCRIPTION. No skill row uses them.
+		// permanent item records of ITEM_DESCRIPTION. No hero skill row uses them.
 		SKILL_EFFECT_TELEPORT_COOLDOWN = "Teleport Cooldown";
 		SKILL_EFFECT_MAX_HP = "Max HP";
 		SKILL_EFFECT_FIREBALL_DAMAGE = "Fireball Damage";
@@ -1246,7 +1246,8 @@ public class StringsEN : Strings
 				ITEM_SHADOW_DAGGER_DESCRIPTION,
 				new SkillStatsStrings[]
 				{
-			new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[]{"2", "6", "11", "16", "20"})
+			new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[]{"1", "3", "7", "10", "13"}),
+			new SkillStatsStrings(SKILL_EFFECT_MOVEMENT, new string[]{"7", "15", "17", "25", "34"})
 				}),
 			
 			new ItemStrings(ITEM_LIFE_PENDANT_NAME, 
@@ -1268,7 +1269,8 @@ public class StringsEN : Strings
 				ITEM_LIFE_PENDANT_DESCRIPTION,
 				new SkillStatsStrings[]
 				{
-			new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[]{"2", "6", "11", "16", "20"})
+			new SkillStatsStrings(SKILL_EFFECT_HP, new string[]{"0", "6", "10", "14", "18"}),
+			new SkillStatsStrings(SKILL_EFFECT_HPS, new string[]{"1", "3", "5", "7", "9"})
 				}),
 			
 			new ItemStrings(ITEM_FIRE_STAFF_NAME, 
@@ -1290,7 +1292,8 @@ public class StringsEN : Strings
 				ITEM_FIRE_STAFF_DESCRIPTION,
 				new SkillStatsStrings[]
 				{
-			new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[]{"2", "6", "11", "16", "20"})
+			new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS, new string[]{"5", "13", "21", "29", "37"}),
+			new SkillStatsStrings(SKILL_EFFECT_FIREBALL_DAMAGE, new string[]{"10", "26", "42", "58", "74"})
 				}),
 			
 			new ItemStrings(ITEM_SCROLL_OF_GEOMANCY_NAME, 
@@ -1312,7 +1315,8 @@ public class StringsEN : Strings
 				ITEM_SCROLL_OF_GEOMANCY_DESCRIPTION,
 				new SkillStatsStrings[]
 				{
-			new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[]{"2", "6", "11", "16", "20"})
+			new SkillStatsStrings(SKILL_EFFECT_MOVEMENT, new string[]{"7", "21", "36", "51", "68"}),
+			new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS, new string[]{"3", "12", "24", "37", "48"})
 				}),
 			
 			new ItemStrings(ITEM_NEXUS_SWORD_NAME, 
