@@ -977,7 +977,7 @@ public class StringsES : Strings
 		LOADING_SUBMISSION_KILLHERO2 = " veces";
 		// The killing-spree pair brackets a value the same way. The first part ends with ' - '.
 		LOADING_SUBMISSION_KILLINGSPREE1 = "- Masacre - ";
-		LOADING_SUBMISSION_KILLINGSPREE2 = "enemigos derrotados en secuencia.";
+		LOADING_SUBMISSION_KILLINGSPREE2 = " enemigos derrotados en secuencia.";
 		LOADING_ITEMS_TITLE = "Puedes mejorar tu rendimiento con éstos power-ups.";
 
 		// SECTION - MAP STRINGS
@@ -1279,7 +1279,7 @@ public class StringsES : Strings
 		// The entry lists a 10s duration and 60 repaired on allied buildings.
 		ITEM_REPAIR_SPELL_DESCRIPTION = "Defiende tu base com este hechizo, reparando 60 HP de tus estructuras!";
 		ITEM_GREATER_REPAIR_NAME = "Reparo Mayor";
-		ITEM_GREATER_REPAIR_DESCRIPTION = "Defiende tu base com este hechizo, reparando 60 HP de tus estructuras!";
+		ITEM_GREATER_REPAIR_DESCRIPTION = "Defiende tu base com este hechizo, reparando 120 HP de tus estructuras!";
 		ITEM_EVERFROST_WAND_NAME = "Bastón de Invierno";
 		// The 3 seconds in the text match the entry's duration. Movement is shown as reduced to 0
 		// within a circle of 6.
@@ -1388,7 +1388,8 @@ public class StringsES : Strings
 						SKILL_EFFECT_HPS + ": +9(max)"  },
 				ITEM_LIFE_PENDANT_DESCRIPTION,
 				new SkillStatsStrings[] {
-					new SkillStatsStrings(SKILL_EFFECT_ATTACK,	new string[] { "2",	"6",	"11",	"16", "20" })
+					new SkillStatsStrings(SKILL_EFFECT_HP,	new string[] { "0",	"6",	"10",	"14", "18" }),
+					new SkillStatsStrings(SKILL_EFFECT_HPS,	new string[] { "1",	"3",	"5",	"7", "9" })
 			}),
 			new ItemStrings(ITEM_FIRE_STAFF_NAME,
 				new string[] {
@@ -1435,7 +1436,8 @@ public class StringsES : Strings
 						SKILL_EFFECT_FIREBALL_COOLDOWN + ": 45s" },
 				ITEM_FIRE_STAFF_DESCRIPTION,
 				new SkillStatsStrings[] {
-					new SkillStatsStrings(SKILL_EFFECT_ATTACK,	new string[] { "2",	"6",	"11",	"16", "20" })
+					new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS,	new string[] { "5",	"13",	"21",	"29", "37" }),
+					new SkillStatsStrings(SKILL_EFFECT_FIREBALL_DAMAGE,	new string[] { "10",	"26",	"42",	"58", "74" })
 			}),
 			new ItemStrings(ITEM_SCROLL_OF_GEOMANCY_NAME,
 				new string[] {
@@ -1482,7 +1484,8 @@ public class StringsES : Strings
 						SKILL_EFFECT_ALTAR_COOLDOWN + ": 20s(max)" },
 				ITEM_SCROLL_OF_GEOMANCY_DESCRIPTION,
 				new SkillStatsStrings[] {
-					new SkillStatsStrings(SKILL_EFFECT_ATTACK,	new string[] { "2",	"6",	"11",	"16", "20" })
+					new SkillStatsStrings(SKILL_EFFECT_MOVEMENT,	new string[] { "7",	"21",	"36",	"51", "68" }),
+					new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS,	new string[] { "3",	"12",	"24",	"37", "48" })
 			}),
 			new ItemStrings(ITEM_NEXUS_SWORD_NAME,
 				new string[] {
