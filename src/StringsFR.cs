@@ -1018,7 +1018,8 @@ public class StringsFR : Strings{
 				Strings.STATS_PERMANENT_EQUIPMENT+SKILL_EFFECT_MAX_HP+": +14(+18)\n"+SKILL_EFFECT_HPS+": +7(+9)",
 				Strings.STATS_PERMANENT_EQUIPMENT+SKILL_EFFECT_MAX_HP+": 18(max)\n"+SKILL_EFFECT_HPS+": +9(max)"
 			}, Strings.ITEM_LIFE_PENDANT_DESCRIPTION, new SkillStatsStrings[] {
-				new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[]{"2", "6", "11", "16", "20"})
+				new SkillStatsStrings(SKILL_EFFECT_HP, new string[]{"0", "6", "10", "14", "18"}),
+				new SkillStatsStrings(SKILL_EFFECT_HPS, new string[]{"1", "3", "5", "7", "9"})
 			}),
 			new ItemStrings(Strings.ITEM_FIRE_STAFF_NAME, 
 			                new string[]{
@@ -1399,8 +1400,8 @@ public class StringsFR : Strings{
 		Strings.EQUIPMENT_STAFF_OF_FIRE_DESCRIPTION = Strings.ITEM_FIRE_STAFF_DESCRIPTION;
 		Strings.EQUIPMENT_SILVER_MAIL_NAME = Strings.ITEM_SILVER_MAIL_NAME;
 		Strings.EQUIPMENT_SILVER_MAIL_DESCRIPTION = Strings.ITEM_SILVER_MAIL_DESCRIPTION;
-		Strings.EQUIPMENT_SPIKE_MAIL_NAME = "Armadura de Espinhos";
-		Strings.EQUIPMENT_SPIKE_MAIL_DESCRIPTION = "Quando sua arma não é mais suficiente, você pode vestir isso e piorar o dia dos seus inimigos";
+		Strings.EQUIPMENT_SPIKE_MAIL_NAME = "Armure à pointes";
+		Strings.EQUIPMENT_SPIKE_MAIL_DESCRIPTION = "Quand votre arme ne suffit plus, vous pouvez enfiler ceci et gâcher la journée de vos ennemis";
 		Strings.EQUIPMENT_PLATE_MAIL_NAME = Strings.ITEM_PLATE_MAIL_NAME;
 		Strings.EQUIPMENT_PLATE_MAIL_DESCRIPTION = Strings.ITEM_PLATE_MAIL_DESCRIPTION;
 		
