@@ -2329,7 +2329,7 @@ public class StringsFRold : Strings
 		Strings.ITEM_VACUUM_STAFF_NAME = "Bâton de vide";
 		Strings.ITEM_VACUUM_STAFF_DESCRIPTION = "Emprisonnez vos ennemis avec ce bâton et infligez-leur jusqu'à 40 points de dégâts !";
 		Strings.ITEM_VOID_STAFF_NAME = "Bâton de vide éternel";
-		Strings.STATS_PERMANENT_EQUIPMENT = "Équipement permanent";
+		Strings.STATS_PERMANENT_EQUIPMENT = "Équipement permanent\n";
 		Strings.ITEM_DESCRIPTION = new ItemStrings[]
 		{
 			new ItemStrings(Strings.ITEM_SHADOW_DAGGER_NAME, new string[]
