@@ -441,13 +441,13 @@ public class StringsPT : Strings
 			new SkillStatsStrings(SKILL_EFFECT_DAMAGE,      new string[] {"20",  "27",  "33",  "40",  "46",  "53",   "59",   "66" })
 		};
 		
-		// Ultimate entry: cooldown, duration and both drain rows have six entries. Attack drain
-		// goes from 5 to 13 and HP drain from 5 to 8.
+		// Ultimate entry: every row has six entries. Attack drain goes from 5 to 13 and HP drain
+		// from 5 to 8.
 		SKILL_SOULTAKER_SACRIFICIAL_DAGGER_STATS = new SkillStatsStrings[]
 		{
 			new SkillStatsStrings(SKILL_EFFECT_COOLDOWN,    new string[] {"55s", "51s", "47s", "43s", "39s", "35s"}),
 			new SkillStatsStrings(SKILL_EFFECT_DURATION,    new string[] {"10s", "11s", "12s", "13s", "14s", "15s"}),
-			new SkillStatsStrings(SKILL_EFFECT_RANGE,       new string[] {"9m",  "9m",  "9m",  "9m",  "9m",  "9m",   "9m",   "9m" }),
+			new SkillStatsStrings(SKILL_EFFECT_RANGE,       new string[] {"9m",  "9m",  "9m",  "9m",  "9m",  "9m" }),
 			new SkillStatsStrings(SKILL_EFFECT_ATTACK_DRAIN,new string[] {"5",   "7",   "8",   "10",  "11",  "13"  }),
 			new SkillStatsStrings(SKILL_EFFECT_HP_DRAIN,    new string[] {"5",   "6",   "6",   "7",   "7",   "8"   })
 		};
@@ -483,7 +483,7 @@ public class StringsPT : Strings
 		// duration grows by 0.5s from 7s to 10.5s.
 		SKILL_SAND_QUEEN_CURSE_STATS = new SkillStatsStrings[]
 		{
-			new SkillStatsStrings(SKILL_EFFECT_COOLDOWN,    new string[] {"35s",  "33s", "31", "28s", "26s", "24s", "22s", "19s" }),
+			new SkillStatsStrings(SKILL_EFFECT_COOLDOWN,    new string[] {"35s",  "33s", "31s", "28s", "26s", "24s", "22s", "19s" }),
 			new SkillStatsStrings(SKILL_EFFECT_DURATION,    new string[] {"7s", "7.5s", "8s", "8.5s", "9s", "9.5s", "10s", "10.5s"}),
 			new SkillStatsStrings(SKILL_EFFECT_RANGE,       new string[] {"12m", "12m", "12m", "12m", "12m", "12m", "12m",  "12m"}),
 			new SkillStatsStrings(SKILL_EFFECT_ARMOR,       new string[] { "-1",  "-2",  "-2",  "-3",  "-3",  "-4",  "-4",  "-5" }),
@@ -888,7 +888,7 @@ public class StringsPT : Strings
         HEROES_SUNBIRD_NAME = "Sunbird";
         // Refers to the Sunbird's four skills in the order Incendiar, Muros de Chamas, Esperança,
         // Renascer, matching the order of its SkillStrings below.
-        HEROES_SUNBIRD_DESCRIPTION = "Um personagem de apoio resistente e com alcance, que pode jogar de forma agressiva./nEla pode Incendiar inimigos, causando dano a eles e todos próximos, criar Muros de Chamas para impedir o avanço dos inimigos, inspirar Esperança nos aliados, e Renascer para se recuperar de ferimentos e explodir inimigos.";
+        HEROES_SUNBIRD_DESCRIPTION = "Um personagem de apoio resistente e com alcance, que pode jogar de forma agressiva.\nEla pode Incendiar inimigos, causando dano a eles e todos próximos, criar Muros de Chamas para impedir o avanço dos inimigos, inspirar Esperança nos aliados, e Renascer para se recuperar de ferimentos e explodir inimigos.";
         
         HEROES_PILL_BUG_NAME = "Pill Bug";
         // Uses "Flashbomb" in English for the skill whose name field is "Bomba de Luz".
@@ -1434,7 +1434,7 @@ public class StringsPT : Strings
         // across the whole map.
         ITEM_ORB_OF_TREMOR_DESCRIPTION = "Derrube o inimigo com 30 de dano para todos heróis, minions e estruturas";
 		ITEM_ORB_OF_EARTHQUAKE_NAME = "Orbe do Terremoto";
-        ITEM_ORB_OF_EARTHQUAKE_DESCRIPTION = "Derrube o inimigo com 50 de dano para todos heróis, minions e estruturas";
+        ITEM_ORB_OF_EARTHQUAKE_DESCRIPTION = "Derrube o inimigo com 60 de dano para todos heróis, minions e estruturas";
 		ITEM_DWARVEN_BOMB_NAME = "Bomba Anã";
         // The bombs deal 50 and 100 damage and push enemies away, as their stat lines show.
         ITEM_DWARVEN_BOMB_DESCRIPTION = "Destrua a oposição com 50 de dano e ainda jogue-os longe!";
@@ -1445,7 +1445,7 @@ public class StringsPT : Strings
         // seconds.
         ITEM_REPAIR_SPELL_DESCRIPTION = "Defenda sua base com esse feitiço, reparando 60 HP de suas estruturas!";
 		ITEM_GREATER_REPAIR_NAME = "Reparo Maior";
-        ITEM_GREATER_REPAIR_DESCRIPTION = "Defenda sua base com esse feitiço, reparando 60 HP de suas estruturas!";
+        ITEM_GREATER_REPAIR_DESCRIPTION = "Defenda sua base com esse feitiço, reparando 120 HP de suas estruturas!";
 		ITEM_EVERFROST_WAND_NAME = "Bastão do Inverno";
         // Holding enemies for 3 and 5 seconds matches the wands' durations, with movement reduced
         // to 0.
@@ -1490,7 +1490,8 @@ public class StringsPT : Strings
                                     STATS_PERMANENT_EQUIPMENT+SKILL_EFFECT_ATTACK+": +13 (max)\n"+SKILL_EFFECT_MOVEMENT+": 34 (max)\n"+SKILL_EFFECT_TELEPORT_COOLDOWN+": 25s(max)"
 				                },
                                 ITEM_SHADOW_DAGGER_DESCRIPTION,
-                                new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_ATTACK,new string[] { "2",  "6",  "11", "16", "20"}) }),
+                                new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_ATTACK,new string[] { "1",  "3",  "7", "10", "13"}),
+                                                          new SkillStatsStrings(SKILL_EFFECT_MOVEMENT,new string[] { "7",  "15", "17", "25", "34"}) }),
 					            
 				new ItemStrings(ITEM_LIFE_PENDANT_NAME,
                                 new string[] 
@@ -1511,7 +1512,8 @@ public class StringsPT : Strings
                                     STATS_PERMANENT_EQUIPMENT+SKILL_EFFECT_MAX_HP+": 18(max)\n"+SKILL_EFFECT_HPS+": +9(max)"
 				                },
 				                ITEM_LIFE_PENDANT_DESCRIPTION,
-                                new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_ATTACK,new string[] { "2",  "6",  "11", "16", "20"}) }),
+                                new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_HP,new string[] { "0",  "6",  "10", "14", "18"}),
+                                                          new SkillStatsStrings(SKILL_EFFECT_HPS,new string[] { "1",  "3",  "5", "7", "9"}) }),
 					            
 				new ItemStrings(ITEM_FIRE_STAFF_NAME,
                                 new string[] 
@@ -1532,7 +1534,8 @@ public class StringsPT : Strings
                                     STATS_PERMANENT_EQUIPMENT+SKILL_EFFECT_SKILL_COOLDOWNS+": +37(max)\n"+SKILL_EFFECT_FIREBALL_DAMAGE+": 74(max)\n"+SKILL_EFFECT_FIREBALL_COOLDOWN+": 45s"
 				                },
                                 ITEM_FIRE_STAFF_DESCRIPTION,
-                                new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_ATTACK,new string[] { "2",  "6",  "11", "16", "20"}) }),
+                                new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS,new string[] { "5",  "13",  "21", "29", "37"}),
+                                                          new SkillStatsStrings(SKILL_EFFECT_FIREBALL_DAMAGE,new string[] { "10",  "26",  "42", "58", "74"}) }),
 					            
 				new ItemStrings(ITEM_SCROLL_OF_GEOMANCY_NAME,
                                 new string[] 
@@ -1553,7 +1556,8 @@ public class StringsPT : Strings
                                     STATS_PERMANENT_EQUIPMENT+SKILL_EFFECT_MOVEMENT+": +68(max)\n"+SKILL_EFFECT_SKILL_COOLDOWNS+": +48(max)\n"+SKILL_EFFECT_ALTAR_COOLDOWN+": 20s(max)"
 				                },
                                 ITEM_SCROLL_OF_GEOMANCY_DESCRIPTION,
-                                new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_ATTACK,new string[] { "2",  "6",  "11", "16", "20"}) }),
+                                new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_MOVEMENT,new string[] { "7",  "21",  "36", "51", "68"}),
+                                                          new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS,new string[] { "3",  "12",  "24", "37", "48"}) }),
 					            
 				new ItemStrings(ITEM_NEXUS_SWORD_NAME,
                                 new string[] 
@@ -1750,13 +1754,13 @@ public class StringsPT : Strings
                                 SKILL_EFFECT_DURATION+": 80s\n"+SKILL_EFFECT_MOVEMENT+": +35 "+SKILL_EFFECT_USER,
                                 ITEM_SUPERIOR_BOOTS_DESCRIPTION,
                                 new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_DURATION,new string[] { "80s"}),
-                                                          new SkillStatsStrings(SKILL_EFFECT_ATTACK,new string[] { "35"}) }),
+                                                          new SkillStatsStrings(SKILL_EFFECT_MOVEMENT,new string[] { "35"}) }),
 					            
 				new ItemStrings(ITEM_PERFECT_BOOTS_NAME,
                                 SKILL_EFFECT_DURATION+": 80s\n"+SKILL_EFFECT_MOVEMENT+": +50 "+SKILL_EFFECT_USER,
                                 ITEM_PERFECT_BOOTS_DESCRIPTION,
                                 new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_DURATION,new string[] { "80s"}),
-                                                          new SkillStatsStrings(SKILL_EFFECT_ATTACK,new string[] { "50"}) }),
+                                                          new SkillStatsStrings(SKILL_EFFECT_MOVEMENT,new string[] { "50"}) }),
 					
 				new ItemStrings(ITEM_MINOR_FOCUS_POTION_NAME,
                                 SKILL_EFFECT_DURATION+": 45s\n"+SKILL_EFFECT_SKILL_COOLDOWNS+": +30",
