@@ -180,7 +180,7 @@ public class StringsRU : Strings
 	    SKILL_EFFECT_MOVEMENT = "Перемещение";
 	    SKILL_EFFECT_ATTACK = "Атака";
 	    SKILL_EFFECT_ARMOR = "Броня";
-	    SKILL_EFFECT_SKILL_COOLDOWNS = "nВосстановление умения";
+	    SKILL_EFFECT_SKILL_COOLDOWNS = "Восстановление умения";
 	    SKILL_EFFECT_HP = "HP";
 	    SKILL_EFFECT_HPS = "HP в секунду";
 	    SKILL_EFFECT_DAMAGES= "Урон в секунду";
