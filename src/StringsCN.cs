@@ -109,6 +109,7 @@ public class StringsCN : Strings
 	SKILL_EFFECT_ATTACK = "攻击力";
 	SKILL_EFFECT_ARMOR = "护甲";
 	SKILL_EFFECT_SKILL_COOLDOWNS = "技能冷却";
+	SKILL_EFFECT_FIREBALL_DAMAGE = "火球伤害";
 	
 	SKILL_EFFECT_HP = "生命值";
 	SKILL_EFFECT_HPS = "每秒回复生命值";
@@ -767,7 +768,7 @@ public class StringsCN : Strings
 														 "永久性装备\n攻击力: +10 (+13)\n移动速度：25 (+34)\n传送冷却时间: 30秒(25秒)",
 														 "永久性装备\n攻击力: +13 (最大)\n移动速度：34 (最大)\n传送冷却时间: 25秒(最多)"}, 
 					"这些隐形装备能够使英雄接近目标并将敌人猎杀掉", 
-											new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[] {"2","6","11","16","20"})}),
+											new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[] {"1","3","7","10","13"}), new SkillStatsStrings(SKILL_EFFECT_MOVEMENT, new string[] {"7","15","17","25","34"})}),
 		
 			//2
 				new ItemStrings ("生命坠饰", new string[]{"永久性装备\n最大生命值: 0\n生命值：生命值/秒: +1",
@@ -783,7 +784,7 @@ public class StringsCN : Strings
 														 "永久性装备\n最大生命值: 18(最大)\n生命值/秒: +9(最大)"},	
 												
 												"此坠饰能够让英雄在战场上不断复活", 
-											new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[] {"2","6","11","16","20"})}),
+											new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_HP, new string[] {"0","6","10","14","18"}), new SkillStatsStrings(SKILL_EFFECT_HPS, new string[] {"1","3","5","7","9"})}),
 				
 			//3
 				new ItemStrings ("燃烧火球", new string[]{"永久性装备\n技能冷却:+5\n火球伤害: 10\n火球冷却: 45秒",
@@ -799,7 +800,7 @@ public class StringsCN : Strings
 														 "永久性装备\n技能冷却:+37(最大)\n火球伤害: 74(最大)\n火球冷却:45秒"}, 
 												
 												"这些法杖能够让英雄频繁使用跳跃技能，并且可以投掷出浓烈燃烧的火球", 
-											new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[] {"2","6","11","16","20"})}),
+											new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS, new string[] {"5","13","21","29","37"}), new SkillStatsStrings(SKILL_EFFECT_FIREBALL_DAMAGE, new string[] {"10","26","42","58","74"})}),
 		
 			//4
 				new ItemStrings ("占卜卷轴", new string[]{"永久性装备\n移动速度：+7\n技能冷却:+3\n返回英雄坛\n冷却时间:45秒",
@@ -814,7 +815,7 @@ public class StringsCN : Strings
 														 "永久性装备\n移动速度：+51(+68)\n技能冷却: +37(+48)\n返回英雄坛\n冷却时间:25秒(20秒)",
 														 "永久性装备\n移动速度：+68(最快)\n技能冷却: +48(最大)\n返回英雄坛\n冷却时间:20秒(最多)"}, 
 						"这些神奇的卷轴能够让英雄快速移动和飞跃，并将英雄传送回他的基地", 
-											new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[] {"2","6","11","16","20"})}),							
+											new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_MOVEMENT, new string[] {"7","21","36","51","68"}), new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS, new string[] {"3","12","24","37","48"})}),							
 		
 			//5
 				new ItemStrings ("魔枢之刃", new string[]{"永久性装备\n攻击力:+2",

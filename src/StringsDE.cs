@@ -981,7 +981,8 @@ public class StringsDE : Strings
 																},
 																ITEM_SHADOW_DAGGER_DESCRIPTION,
 																new SkillStatsStrings[]{
-																	new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[]{"2", "6", "11", "16", "20"}),
+																	new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[]{"1", "3", "7", "10", "13"}),
+																	new SkillStatsStrings(SKILL_EFFECT_MOVEMENT, new string[]{"7", "15", "17", "25", "34"}),
 																}
 															),
 														
@@ -1001,7 +1002,8 @@ public class StringsDE : Strings
 																}, 
 																ITEM_LIFE_PENDANT_DESCRIPTION,
 																new SkillStatsStrings[]{
-																	new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[]{"2", "6", "11", "16", "20"}),
+																	new SkillStatsStrings(SKILL_EFFECT_HP, new string[]{"0", "6", "10", "14", "18"}),
+																	new SkillStatsStrings(SKILL_EFFECT_HPS, new string[]{"1", "3", "5", "7", "9"}),
 																}
 															),
 															
@@ -1021,7 +1023,8 @@ public class StringsDE : Strings
 																},
 																ITEM_FIRE_STAFF_DESCRIPTION,
 																new SkillStatsStrings[]{
-																	new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[]{"2", "6", "11", "16", "20"}),
+																	new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS, new string[]{"5", "13", "21", "29", "37"}),
+																	new SkillStatsStrings(SKILL_EFFECT_FIREBALL_DAMAGE, new string[]{"10", "26", "42", "58", "74"}),
 																}
 															),
 															
@@ -1041,7 +1044,8 @@ public class StringsDE : Strings
 																},
 																ITEM_SCROLL_OF_GEOMANCY_DESCRIPTION,
 																new SkillStatsStrings[]{
-																	new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[]{"2", "6", "11", "16", "20"}),
+																	new SkillStatsStrings(SKILL_EFFECT_MOVEMENT, new string[]{"7", "21", "36", "51", "68"}),
+																	new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS, new string[]{"3", "12", "24", "37", "48"}),
 																}
 															),
 															

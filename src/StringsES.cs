@@ -1351,7 +1351,8 @@ public class StringsES : Strings
 						SKILL_EFFECT_TELEPORT_COOLDOWN + ": 25s(max)" },
 				ITEM_SHADOW_DAGGER_DESCRIPTION,
 				new SkillStatsStrings[] {
-					new SkillStatsStrings(SKILL_EFFECT_ATTACK,	new string[] { "2",	"6",	"11",	"16", "20" })
+					new SkillStatsStrings(SKILL_EFFECT_ATTACK,	new string[] { "1",	"3",	"7",	"10", "13" }),
+					new SkillStatsStrings(SKILL_EFFECT_MOVEMENT,	new string[] { "7",	"15",	"17",	"25", "34" })
 			}),
 			new ItemStrings(ITEM_LIFE_PENDANT_NAME,
 				new string[] {

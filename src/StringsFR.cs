@@ -1001,7 +1001,8 @@ public class StringsFR : Strings{
 				Strings.STATS_PERMANENT_EQUIPMENT+SKILL_EFFECT_ATTACK+": +10 (+13)\n"+SKILL_EFFECT_MOVEMENT+": 25 (+34)\n"+SKILL_EFFECT_TELEPORT_COOLDOWN+": 30s(25s)",
 				Strings.STATS_PERMANENT_EQUIPMENT+SKILL_EFFECT_ATTACK+": +13 (max)\n"+SKILL_EFFECT_MOVEMENT+": 34 (max)\n"+SKILL_EFFECT_TELEPORT_COOLDOWN+": 25s(max)"
 			}, Strings.ITEM_SHADOW_DAGGER_DESCRIPTION, new SkillStatsStrings[]{
-				new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[]{"2", "6", "11", "16", "20"})
+				new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[]{"1", "3", "7", "10", "13"}),
+				new SkillStatsStrings(SKILL_EFFECT_MOVEMENT, new string[]{"7", "15", "17", "25", "34"})
 			}),
 			new ItemStrings(Strings.ITEM_LIFE_PENDANT_NAME, 
 			                new string[]{
@@ -1036,7 +1037,8 @@ public class StringsFR : Strings{
 				Strings.STATS_PERMANENT_EQUIPMENT+SKILL_EFFECT_SKILL_COOLDOWNS+": +29(+37)\n"+SKILL_EFFECT_FIREBALL_DAMAGE+": 58(74)\n"+SKILL_EFFECT_FIREBALL_COOLDOWN+": 45s",
 				Strings.STATS_PERMANENT_EQUIPMENT+SKILL_EFFECT_SKILL_COOLDOWNS+": +37(max)\n"+SKILL_EFFECT_FIREBALL_DAMAGE+": 74(max)\n"+SKILL_EFFECT_FIREBALL_COOLDOWN+": 45s"
 			}, Strings.ITEM_FIRE_STAFF_DESCRIPTION, new SkillStatsStrings[]{
-				new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[]{"2", "6", "11", "16", "20"})
+				new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS, new string[]{"5", "13", "21", "29", "37"}),
+				new SkillStatsStrings(SKILL_EFFECT_FIREBALL_DAMAGE, new string[]{"10", "26", "42", "58", "74"})
 			}),
 			new ItemStrings(Strings.ITEM_SCROLL_OF_GEOMANCY_NAME, 
 			                new string[]{
@@ -1053,7 +1055,8 @@ public class StringsFR : Strings{
 				Strings.STATS_PERMANENT_EQUIPMENT+SKILL_EFFECT_MOVEMENT+": +51(+68)\n"+SKILL_EFFECT_SKILL_COOLDOWNS+": +37(+48)\n"+SKILL_EFFECT_ALTAR_COOLDOWN+": 25s(20s)",
 				Strings.STATS_PERMANENT_EQUIPMENT+SKILL_EFFECT_MOVEMENT+": +68(max)\n"+SKILL_EFFECT_SKILL_COOLDOWNS+": +48(max)\n"+SKILL_EFFECT_ALTAR_COOLDOWN+": 20s(max)"
 			}, Strings.ITEM_SCROLL_OF_GEOMANCY_DESCRIPTION, new SkillStatsStrings[]{
-				new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[]{"2", "6", "11", "16", "20"})
+				new SkillStatsStrings(SKILL_EFFECT_MOVEMENT, new string[]{"7", "21", "36", "51", "68"}),
+				new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS, new string[]{"3", "12", "24", "37", "48"})
 			}),
 			new ItemStrings(Strings.ITEM_NEXUS_SWORD_NAME, 
 			                new string[]{

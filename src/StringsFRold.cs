@@ -2350,11 +2350,19 @@ public class StringsFRold : Strings
 			{
 				new SkillStatsStrings(Strings.SKILL_EFFECT_ATTACK, new string[]
 				{
-					"2",
-					"6",
-					"11",
-					"16",
-					"20"
+					"1",
+					"3",
+					"7",
+					"10",
+					"13"
+				}),
+				new SkillStatsStrings(Strings.SKILL_EFFECT_MOVEMENT, new string[]
+				{
+					"7",
+					"15",
+					"17",
+					"25",
+					"34"
 				})
 			}),
 			new ItemStrings(Strings.ITEM_LIFE_PENDANT_NAME, new string[]
@@ -2373,13 +2381,21 @@ public class StringsFRold : Strings
 				Strings.STATS_PERMANENT_EQUIPMENT + Strings.SKILL_EFFECT_MAX_HP + ": 18(max)\n" + Strings.SKILL_EFFECT_HPS + ": +9(max)"
 			}, Strings.ITEM_LIFE_PENDANT_DESCRIPTION, new SkillStatsStrings[]
 			{
-				new SkillStatsStrings(Strings.SKILL_EFFECT_ATTACK, new string[]
+				new SkillStatsStrings(Strings.SKILL_EFFECT_HP, new string[]
 				{
-					"2",
+					"0",
 					"6",
-					"11",
-					"16",
-					"20"
+					"10",
+					"14",
+					"18"
+				}),
+				new SkillStatsStrings(Strings.SKILL_EFFECT_HPS, new string[]
+				{
+					"1",
+					"3",
+					"5",
+					"7",
+					"9"
 				})
 			}),
 			new ItemStrings(Strings.ITEM_FIRE_STAFF_NAME, new string[]
@@ -2398,13 +2414,21 @@ public class StringsFRold : Strings
 				Strings.STATS_PERMANENT_EQUIPMENT + Strings.SKILL_EFFECT_SKILL_COOLDOWNS + ": +37(max)\n" + Strings.SKILL_EFFECT_FIREBALL_DAMAGE + ": 74(max)\n" + Strings.SKILL_EFFECT_FIREBALL_COOLDOWN + ": 45s"
 			}, Strings.ITEM_FIRE_STAFF_DESCRIPTION, new SkillStatsStrings[]
 			{
-				new SkillStatsStrings(Strings.SKILL_EFFECT_ATTACK, new string[]
+				new SkillStatsStrings(Strings.SKILL_EFFECT_SKILL_COOLDOWNS, new string[]
 				{
-					"2",
-					"6",
-					"11",
-					"16",
-					"20"
+					"5",
+					"13",
+					"21",
+					"29",
+					"37"
+				}),
+				new SkillStatsStrings(Strings.SKILL_EFFECT_FIREBALL_DAMAGE, new string[]
+				{
+					"10",
+					"26",
+					"42",
+					"58",
+					"74"
 				})
 			}),
 			new ItemStrings(Strings.ITEM_SCROLL_OF_GEOMANCY_NAME, new string[]
@@ -2423,13 +2447,21 @@ public class StringsFRold : Strings
 				Strings.STATS_PERMANENT_EQUIPMENT + Strings.SKILL_EFFECT_MOVEMENT + ": +68(max)\n" + Strings.SKILL_EFFECT_SKILL_COOLDOWNS + ": +48(max)\n" + Strings.SKILL_EFFECT_ALTAR_COOLDOWN + ": 20s(max)"
 			}, Strings.ITEM_SCROLL_OF_GEOMANCY_DESCRIPTION, new SkillStatsStrings[]
 			{
-				new SkillStatsStrings(Strings.SKILL_EFFECT_ATTACK, new string[]
+				new SkillStatsStrings(Strings.SKILL_EFFECT_MOVEMENT, new string[]
 				{
-					"2",
-					"6",
-					"11",
-					"16",
-					"20"
+					"7",
+					"21",
+					"36",
+					"51",
+					"68"
+				}),
+				new SkillStatsStrings(Strings.SKILL_EFFECT_SKILL_COOLDOWNS, new string[]
+				{
+					"3",
+					"12",
+					"24",
+					"37",
+					"48"
 				})
 			}),
 			new ItemStrings(Strings.ITEM_NEXUS_SWORD_NAME, new string[]

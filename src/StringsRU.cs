@@ -181,6 +181,7 @@ public class StringsRU : Strings
 	    SKILL_EFFECT_ATTACK = "Атака";
 	    SKILL_EFFECT_ARMOR = "Броня";
 	    SKILL_EFFECT_SKILL_COOLDOWNS = "Восстановление умения";
+	    SKILL_EFFECT_FIREBALL_DAMAGE = "Fireball Damage";
 	    SKILL_EFFECT_HP = "HP";
 	    SKILL_EFFECT_HPS = "HP в секунду";
 	    SKILL_EFFECT_DAMAGES= "Урон в секунду";
@@ -850,7 +851,7 @@ public class StringsRU : Strings
 	                                                        "[#FFA500]Permanent Equipment[#FFFFFF]\nAttack: +10 (+13)\nMovement: 25 (+34)\nTeleport Cooldown: 30s(25s)",
 	                                                        "[#FFA500]Permanent Equipment[#FFFFFF]\nAttack: +13 (max)\nMovement: 34 (max)\nTeleport Cooldown: 25s(max)"},
 	                                                            "These insidious weapons aid a Hero in both approaching and slaying his quarry",
-	                                                            new SkillStatsStrings(SKILL_EFFECT_ATTACK, "2", "6", "11", "16", "20")),
+	                                                            new SkillStatsStrings(SKILL_EFFECT_ATTACK, "1", "3", "7", "10", "13"), new SkillStatsStrings(SKILL_EFFECT_MOVEMENT, "7", "15", "17", "25", "34")),
 	        // ID 1                                                            
 			new ItemStrings("Life Pendant", new string[] {"[#FFA500]Permanent Equipment[#FFFFFF]\nMax HP: 0\nHP Per Second: +1",
 																"[#FFA500]Permanent Equipment[#FFFFFF]\nMax HP: 6\nHP Per Second: +3",
@@ -863,7 +864,7 @@ public class StringsRU : Strings
 																"[#FFA500]Permanent Equipment[#FFFFFF]\nMax HP: +14(+18)\nHP Per Second: +7(+9)",
 																"[#FFA500]Permanent Equipment[#FFFFFF]\nMax HP: 18(max)\nHP Per Second: +9(max)"},
 			                                                    "This Pendant empowers a Hero to regenerate constantly in the battlefield",
-			                                                    new SkillStatsStrings(SKILL_EFFECT_ATTACK, "2", "6", "11", "16", "20")),
+			                                                    new SkillStatsStrings(SKILL_EFFECT_HP, "0", "6", "10", "14", "18"), new SkillStatsStrings(SKILL_EFFECT_HPS, "1", "3", "5", "7", "9")),
 		    // ID 2
 			new ItemStrings("Fire Staff", new string[] {"[#FFA500]Permanent Equipment[#FFFFFF]\nSkill Cooldowns: +5\nFireball Damage: 10\nFireball Cooldown: 45s",
 																		"[#FFA500]Permanent Equipment[#FFFFFF]\nSkill Cooldowns: +13\nFireball Damage: 26\nFireball Cooldown: 45s",
@@ -876,7 +877,7 @@ public class StringsRU : Strings
 																		"[#FFA500]Permanent Equipment[#FFFFFF]\nSkill Cooldowns: +29(+37)\nFireball Damage: 58(74)\nFireball Cooldown: 45s",
 																		"[#FFA500]Permanent Equipment[#FFFFFF]\nSkill Cooldowns: +37(max)\nFireball Damage: 74(max)\nFireball Cooldown: 45s"},
 																		"These Staves allow a Hero to cast Skills more often, and are also capable of throwing potent fireballs",
-																		new SkillStatsStrings(SKILL_EFFECT_ATTACK, "2", "6", "11", "16", "20")),
+																		new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS, "5", "13", "21", "29", "37"), new SkillStatsStrings(SKILL_EFFECT_FIREBALL_DAMAGE, "10", "26", "42", "58", "74")),
 		    
 		    // ID 3
 		    new ItemStrings("Scroll of Geomancy", new string[] {"[#FFA500]Permanent Equipment[#FFFFFF]\nMovement: +7\nSkill Cooldowns: +3\nReturn to Altar\nCooldown: 45s",
@@ -890,7 +891,7 @@ public class StringsRU : Strings
 																				"[#FFA500]Permanent Equipment[#FFFFFF]\nMovement: +51(+68)\nSkill Cooldowns: +37(+48)\nReturn to Altar\nCooldown: 25s(20s)",
 																				"[#FFA500]Permanent Equipment[#FFFFFF]\nMovement: +68(max)\nSkill Cooldowns: +48(max)\nReturn to Altar\nCooldown: 20s(max)"},
 			                                                                "These mysterious scrolls allow a hero to both move and cast spells faster, and allow him to teleport to his Source",
-			                                                                new SkillStatsStrings(SKILL_EFFECT_ATTACK, "2", "6", "11", "16", "20")),
+			                                                                new SkillStatsStrings(SKILL_EFFECT_MOVEMENT, "7", "21", "36", "51", "68"), new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS, "3", "12", "24", "37", "48")),
 		    // ID 4
 			new ItemStrings("Nexus Sword", new string[] {"[#FFA500]Permanent Equipment[#FFFFFF]\nАтака: +2",
 																		"[#FFA500]Permanent Equipment[#FFFFFF]\nАтака: +6",
