@@ -983,7 +983,7 @@ public class StringsFR : Strings{
 		Strings.ITEM_VACUUM_STAFF_DESCRIPTION = "Emprisonnez vos ennemis avec ce bâton et infligez-leur jusqu'à 40 points de dégâts !";
 		Strings.ITEM_VOID_STAFF_NAME = "Bâton de vide éternel";
 		
-		Strings.STATS_PERMANENT_EQUIPMENT = "Équipement permanent";
+		Strings.STATS_PERMANENT_EQUIPMENT = "Équipement permanent\n";
 		
 		Strings.ITEM_DESCRIPTION = new ItemStrings[]{
 			new ItemStrings(Strings.ITEM_SHADOW_DAGGER_NAME, 

@@ -1137,9 +1137,9 @@ public class StringsJP : Strings
 		ITEM_VACUUM_STAFF_DESCRIPTION = "このスタッフで敵をはめて、40 HPまで奴らにダメージを与えろ！";
 		ITEM_VOID_STAFF_NAME = "ボイドスタッフ";
 
-		// Prefix placed directly before the first stat label of every permanent-equipment line
-		// below, with no separator between them.
-		STATS_PERMANENT_EQUIPMENT = "永久装備";
+		// Header placed before the first stat label of every permanent-equipment line below. Its
+		// trailing newline puts the first stat on the next line.
+		STATS_PERMANENT_EQUIPMENT = "永久装備\n";
 
 		// Builds every item's display data in two shapes. Permanent equipment passes a name, five
 		// per-level texts, five upgrade-preview texts, a description and stat rows. In each

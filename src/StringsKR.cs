@@ -902,7 +902,7 @@ public class StringsKR : Strings
 
 		// Must be assigned before the item table, because every upgradable item's texts are
 		// concatenated from this value at construction time.
-		Strings.STATS_PERMANENT_EQUIPMENT                            = "착용 효과";
+		Strings.STATS_PERMANENT_EQUIPMENT                            = "착용 효과\n";
 
 		// Two constructor shapes are used. The first ten entries pass five per-level texts, then
 		// five preview texts showing the current value with the next in brackets and "(max)" on
