@@ -411,7 +411,7 @@ public class StringsEN : Strings
 		{
 			new SkillStatsStrings(SKILL_EFFECT_COOLDOWN, new string[]{ "55s", "51s", "47s", "43s", "39s", "35s" }),
 			new SkillStatsStrings(SKILL_EFFECT_DURATION, new string[]{ "10s", "11s", "12s", "13s", "14s", "15s" }),
-			new SkillStatsStrings(SKILL_EFFECT_RANGE, new string[]{ "9m", "9m", "9m", "9m", "9m", "9m", "9m", "9m" }),
+			new SkillStatsStrings(SKILL_EFFECT_RANGE, new string[]{ "9m", "9m", "9m", "9m", "9m", "9m" }),
 			new SkillStatsStrings(SKILL_EFFECT_ATTACK_DRAIN, new string[]{ "5", "7", "8", "10", "11", "13" }),
 			new SkillStatsStrings(SKILL_EFFECT_HP_DRAIN, new string[]{ "5", "6", "6", "7", "7", "8" })
 		};
@@ -438,7 +438,7 @@ public class StringsEN : Strings
 		// totals 42, and the armor reduction reaches -5 at level 8.
 		SKILL_SAND_QUEEN_CURSE_STATS = new SkillStatsStrings[]
 		{
-			new SkillStatsStrings(SKILL_EFFECT_COOLDOWN, new string[]{ "35s", "33s", "31", "28s", "26s", "24s", "22s", "19s" }),
+			new SkillStatsStrings(SKILL_EFFECT_COOLDOWN, new string[]{ "35s", "33s", "31s", "28s", "26s", "24s", "22s", "19s" }),
 			new SkillStatsStrings(SKILL_EFFECT_DURATION, new string[]{ "7s", "7.5s", "8s", "8.5s", "9s", "9.5s", "10s", "10.5s" }),
 			new SkillStatsStrings(SKILL_EFFECT_RANGE, new string[]{ "12m", "12m", "12m", "12m", "12m", "12m", "12m", "12m" }),
 			new SkillStatsStrings(SKILL_EFFECT_ARMOR, new string[]{ "-1", "-2", "-2", "-3", "-3", "-4", "-4", "-5" }),

@@ -624,8 +624,6 @@ public class StringsFRold : Strings
 				"9m",
 				"9m",
 				"9m",
-				"9m",
-				"9m",
 				"9m"
 			}),
 			new SkillStatsStrings(Strings.SKILL_EFFECT_ATTACK_DRAIN, new string[]

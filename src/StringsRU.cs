@@ -308,7 +308,7 @@ public class StringsRU : Strings
 		SKILL_SOULTAKER_SACRIFICIAL_DAGGER_STATS = new SkillStatsStrings[] {
 			new SkillStatsStrings(SKILL_EFFECT_COOLDOWN, "55s", "51s", "47s", "43s", "39s", "35s"),
 			new SkillStatsStrings(SKILL_EFFECT_DURATION, "10s", "11s", "12s", "13s", "14s", "15s"),
-			new SkillStatsStrings(SKILL_EFFECT_RANGE, "9m", "9m", "9m", "9m", "9m", "9m", "9m", "9m"),
+			new SkillStatsStrings(SKILL_EFFECT_RANGE, "9m", "9m", "9m", "9m", "9m", "9m"),
 			new SkillStatsStrings(SKILL_EFFECT_ATTACK_DRAIN, "5", "7", "8", "10", "11", "13"),
             new SkillStatsStrings(SKILL_EFFECT_HP_DRAIN, "5", "6", "6", "7", "7", "8")
 		};
@@ -326,7 +326,7 @@ public class StringsRU : Strings
 		SKILL_SAND_QUEEN_CURSE_NAME = "Проклятие";
 		SKILL_SAND_QUEEN_CURSE = "Снижает броню на одиночной цели и наносит ей непрерывный урон.";
 		SKILL_SAND_QUEEN_CURSE_STATS = new SkillStatsStrings[] {
-			new SkillStatsStrings(SKILL_EFFECT_COOLDOWN, "35s", "33s", "31", "28s", "26s", "24s", "22s", "19s"),
+			new SkillStatsStrings(SKILL_EFFECT_COOLDOWN, "35s", "33s", "31s", "28s", "26s", "24s", "22s", "19s"),
 			new SkillStatsStrings(SKILL_EFFECT_DURATION, "7s", "7.5s", "8s", "8.5s", "9s", "9.5s", "10s", "10.5s"),
 			new SkillStatsStrings(SKILL_EFFECT_RANGE, "12m", "12m", "12m", "12m", "12m", "12m", "12m", "12m"),
 			new SkillStatsStrings(SKILL_EFFECT_ARMOR, "-1", "-2", "-2", "-3", "-3", "-4", "-4", "-5"),
