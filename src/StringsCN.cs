@@ -578,7 +578,7 @@ public class StringsCN : Strings
 					new SkillStrings(SKILL_MIND_EATER_DEVOUR_MIND_NAME, SKILL_MIND_EATER_DEVOUR_MIND, SKILL_MIND_EATER_DEVOUR_MIND_STATS),
 			}),
 		
-		new HeroStrings("Sunbird", "太阳鸟", "强大的远攻支援性角色，具有较强的攻击性。/n可以释放火焰伤害周围及附近的敌人。释放烈焰之墙牵制敌人的进攻, 同时鼓舞周围盟军。或将自己封闭在防护罩内进行自身恢复之后在浓烈火焰之中出现", 
+		new HeroStrings("Sunbird", "太阳鸟", "强大的远攻支援性角色，具有较强的攻击性。\n可以释放火焰伤害周围及附近的敌人。释放烈焰之墙牵制敌人的进攻, 同时鼓舞周围盟军。或将自己封闭在防护罩内进行自身恢复之后在浓烈火焰之中出现", 
 			new SkillStrings[]{
 					new SkillStrings(SKILL_SUNBIRD_ENFLAME_NAME, SKILL_SUNBIRD_ENFLAME, SKILL_SUNBIRD_ENFLAME_STATS),
 					new SkillStrings(SKILL_SUNBIRD_FIREWALL_NAME, SKILL_SUNBIRD_FIREWALL, SKILL_SUNBIRD_FIREWALL_STATS),
