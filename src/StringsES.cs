@@ -1268,7 +1268,7 @@ public class StringsES : Strings
 		// structures and covering the whole map.
 		ITEM_ORB_OF_TREMOR_DESCRIPTION = "Derruba al enemigo con 30 de daño para todos los héroes, minions y estructuras";
 		ITEM_ORB_OF_EARTHQUAKE_NAME = "Orbe de Terremoto";
-		ITEM_ORB_OF_EARTHQUAKE_DESCRIPTION = "Derruba al enemigo con 50 de daño para todos los héroes, minions y estructuras";
+		ITEM_ORB_OF_EARTHQUAKE_DESCRIPTION = "Derruba al enemigo con 60 de daño para todos los héroes, minions y estructuras";
 		ITEM_DWARVEN_BOMB_NAME = "Bomba Enana";
 		// 50 damage plus a push. The entry's Especial line uses SKILL_EFFECT_PUSH_ENEMY.
 		ITEM_DWARVEN_BOMB_DESCRIPTION = "Destruye los oponentes con 50 de daño y además, tíralos lejos!";
