@@ -977,13 +977,13 @@ public class StringsCN : Strings
 				new ItemStrings ("上等战靴", "持续时间:80秒\n移动速度：+35 使用者", 
 											"战靴越佳，速度就越快！移动速度提升+35", 
 											new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_DURATION, new string[] {"80s"}),
-									new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[] {"35"})}),
+									new SkillStatsStrings(SKILL_EFFECT_MOVEMENT, new string[] {"35"})}),
 		
 			//22
 				new ItemStrings ("完美战靴", "持续时间: 80秒\n移动速度：+50 使用者", 
 											"战靴越佳，速度就越快！移动速度提升+50", 
 											new SkillStatsStrings[] { new SkillStatsStrings(SKILL_EFFECT_DURATION, new string[] {"80s"}),
-									new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[] {"50"})}),
+									new SkillStatsStrings(SKILL_EFFECT_MOVEMENT, new string[] {"50"})}),
 		
 			//23
 				new ItemStrings ("强化专注药水", "持续时间: 45秒\n技能冷却: +30", 
