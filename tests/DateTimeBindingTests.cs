@@ -62,4 +62,26 @@ public class DateTimeBindingTests
 			Assert.NotNull(GameObject.Find("DateTimeBinding"));
 		}
 	}
+
+	[Fact]
+	public void OnAndroidASecondCopyLeavesTheListenerRunning()
+	{
+		DateTimeBinding.instance = null;
+		AndroidJavaObject.calls.Clear();
+		Application.platform = RuntimePlatform.Android;
+		try
+		{
+			using (Scene scene = new Scene())
+			{
+				scene.Add("DateTimeBinding").AddComponent<DateTimeBinding>();
+				scene.Add("DateTimeBinding 2").AddComponent<DateTimeBinding>();
+				Assert.DoesNotContain(AndroidJavaObject.calls, call => call.EndsWith(".StopListening()"));
+			}
+		}
+		finally
+		{
+			Application.platform = RuntimePlatform.LinuxPlayer;
+		}
+		Assert.Single(AndroidJavaObject.calls, call => call.EndsWith(".StopListening()"));
+	}
 }
