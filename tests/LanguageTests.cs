@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using Xunit;
 
 public class LanguageTests
@@ -36,5 +37,19 @@ public class LanguageTests
 		Assert.Equal(42, Strings.MAP_DESCRIPTIONS.Length);
 		Assert.Equal(54, Strings.ITEM_DESCRIPTION.Length);
 		Assert.Equal(21, Strings.EQUIPMENT_DESCRIPTION.Length);
+
+		// Every row of a skill has one entry per level.
+		foreach (HeroStrings hero in Strings.HERO_STRINGS)
+			foreach (SkillStrings skill in hero.SkillsDescriptions)
+				foreach (SkillStatsStrings row in skill.SkillStats)
+					Assert.True(skill.SkillStats[0].SkillStatValues.Length == row.SkillStatValues.Length, skill.SkillName + ": " + row.SkillStatName);
+
+		// A permanent item's row gives, level by level, a value that the level's text shows.
+		foreach (ItemStrings item in Strings.ITEM_DESCRIPTION)
+			if (item.ItemUpgradeDescription != null)
+				foreach (SkillStatsStrings row in item.ItemStats)
+					for (int level = 0; level < row.SkillStatValues.Length; level++)
+						if (row.SkillStatValues[level] != "0")
+							Assert.True(Regex.IsMatch(item.ItemDescription[level], "[:：] ?\\+?" + row.SkillStatValues[level] + "(?![0-9])"), item.ItemName + " " + level + ": " + row.SkillStatName);
 	}
 }
