@@ -75,7 +75,6 @@ public class PlayHavenPlugin : MonoBehaviour
 		Playhaven.requestAppOpen();
 		
 		// Create prefabs and assigns their values.
-		bool tmpBool = true;
 		// Placement names must be distinct, since Dictionary.Add throws on a repeated key and
 		// Awake would stop partway through the loop.
 		foreach(string s in requests)
@@ -84,7 +83,7 @@ public class PlayHavenPlugin : MonoBehaviour
 			newRequest.transform.parent = transform;
 			requestsDictionary.Add(s, newRequest.GetComponent<PlayhavenContentRequest>());
 			requestsDictionary[s].gameObject.name = s + "_PlayHavenContentRequester";
-			requestsDictionary[s].showsOverlayImmediately = tmpBool;
+			requestsDictionary[s].showsOverlayImmediately = true;
 			requestsDictionary[s].placementID = s;
 		}
 		
