@@ -30,10 +30,11 @@ public class PlayHavenPlugin : MonoBehaviour
 	private bool ableToUse;
 	
 	// Keep track of Ingame cross promotion content ID (requestID in PlayHaven) to reward user for opening it.
-	private int tmpId;
+	private int requestInstanceId;
 	/// <summary>
 	/// Holds the placement stored by the last Request call; OnRewardGiven uses it as the Chartboost
-	/// interstitial name, and both it and OnErrorContentRequest reset it to empty along with tmpId.
+	/// interstitial name, and both it and OnErrorContentRequest reset it to empty along with
+	/// requestInstanceId.
 	/// </summary>
 	private string nextRequest = string.Empty;
 	
@@ -171,7 +172,7 @@ public class PlayHavenPlugin : MonoBehaviour
 		if(!nextRequest.Equals(string.Empty))
 		{
 			nextRequest = string.Empty;
-			tmpId = 0;
+			requestInstanceId = 0;
 		}
 	}
 	void OnErrorMetadataRequest(string error) {}
@@ -190,7 +191,7 @@ public class PlayHavenPlugin : MonoBehaviour
 		{
 			ChartboostPlugin.instance.ShowInterstitial(nextRequest);
 			nextRequest = string.Empty;
-			tmpId = 0;
+			requestInstanceId = 0;
 		}
 	}
 	
@@ -223,9 +224,9 @@ public class PlayHavenPlugin : MonoBehaviour
 		// Make the request for content.
 		curRequest.SendRequest();
 		
-		tmpId = 0;
-		// The placement just sent becomes the follow-up name for OnRewardGiven; tmpId is zeroed
-		// because this path stores no instance ID.
+		requestInstanceId = 0;
+		// The placement just sent becomes the follow-up name for OnRewardGiven; requestInstanceId is
+		// zeroed because this path stores no instance ID.
 		nextRequest = requestID;
 	}
 	
@@ -243,7 +244,7 @@ public class PlayHavenPlugin : MonoBehaviour
 		curRequest.SendRequest();
 		
 		// Store instance id of PH placementID data
-		tmpId = curRequest.GetInstanceID();
+		requestInstanceId = curRequest.GetInstanceID();
 		// The placement just sent becomes the follow-up name for OnRewardGiven, alongside the
 		// Unity instance ID of its sender stored above.
 		nextRequest = requestID;
