@@ -1,6 +1,7 @@
 /*
  * Shows Chartboost interstitials for the game, such as the follow-up that PlayHavenPlugin shows
- * after a reward. Awake sets instance and keeps this object alive across scene loads.
+ * after a reward. The first copy's Awake sets instance and keeps this object alive across scene
+ * loads; a later copy destroys its own object.
  */
 using UnityEngine;
 
@@ -10,6 +11,11 @@ public class ChartboostPlugin : MonoBehaviour
 	
 	void Awake()
 	{
+		if (instance != null)
+		{
+			Destroy(gameObject);
+			return;
+		}
 		DontDestroyOnLoad(gameObject);
 		instance = this;
 	}

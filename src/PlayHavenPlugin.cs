@@ -51,9 +51,12 @@ public class PlayHavenPlugin : MonoBehaviour
 	// Setup the PlayHaven SDK. Get the token and secret from your Developer Console.
 	void Awake()
 	{
+		// A copy made by reloading the scene destroys itself, so only the first builds requesters
+		// and wires the SDK events.
 		if (instance != null)
 		{
-			instance = this;
+			Destroy(gameObject);
+			return;
 		}
 
 		// Keeps this component alive across scene loads, and the request children parented under

@@ -9,6 +9,8 @@ public class PlayHavenTests
 		Playhaven.calls.Clear();
 		Chartboost.interstitialsShown.Clear();
 		Time.timeScale = 1;
+		ChartboostPlugin.instance = null;
+		PlayHavenPlugin.instance = null;
 		scene.Add("ChartboostPlugin").AddComponent<ChartboostPlugin>();
 		GameObject prefab = scene.Add("Requester");
 		PlayhavenContentRequest request = prefab.AddComponent<PlayhavenContentRequest>();
@@ -49,6 +51,28 @@ public class PlayHavenTests
 				Assert.Equal(placement, requester.GetComponent<PlayhavenContentRequest>().placementID);
 				Assert.True(requester.GetComponent<PlayhavenContentRequest>().showsOverlayImmediately);
 			}
+		}
+	}
+
+	[Fact]
+	public void ALaterCopyOfEitherPluginDestroysItsOwnObject()
+	{
+		using (Scene scene = new Scene())
+		{
+			PlayHavenPlugin first = Wake(scene, "main_menu");
+			GameObject copy = scene.Add("PlayHavenPlugin 2", false);
+			PlayHavenPlugin second = copy.AddComponent<PlayHavenPlugin>();
+			second.requestPrefab = first.requestPrefab;
+			second.requests = first.requests;
+			copy.SetActive(true);
+			ChartboostPlugin chartboost = ChartboostPlugin.instance;
+			scene.Add("ChartboostPlugin 2").AddComponent<ChartboostPlugin>();
+
+			Assert.Same(first, PlayHavenPlugin.instance);
+			Assert.Same(chartboost, ChartboostPlugin.instance);
+			Assert.Null(GameObject.Find("PlayHavenPlugin 2"));
+			Assert.Null(GameObject.Find("ChartboostPlugin 2"));
+			Assert.All(Events(), handler => Assert.Single(handler.GetInvocationList()));
 		}
 	}
 
